@@ -3,7 +3,7 @@ using UnityEngine;
 using Facebook.Unity;
 
 public static class FBInvite {
-	static FacebookDelegate<IAppInviteResult> fbd2;
+	static FacebookDelegate<IAppInviteResult> appInviteDelegate;
 
 	public static void AppInvite()
 	{
@@ -12,12 +12,12 @@ public static class FBInvite {
 		Uri nUrl=appLinkUrl;
 		Uri nImage= imageUrl;
 		// The callback delegate is created once and reused on every later invite.
-		if(fbd2 == null){
-			fbd2 = AppInviteCallback;
+		if(appInviteDelegate == null){
+			appInviteDelegate = AppInviteCallback;
 		}
 
 
-		FB.Mobile.AppInvite(nUrl, nImage, fbd2);
+		FB.Mobile.AppInvite(nUrl, nImage, appInviteDelegate);
 
 	}
 

@@ -4,7 +4,7 @@ using System;
 
 public static class FBShare
 {
-    private static FacebookDelegate<IShareResult> ht;
+    private static FacebookDelegate<IShareResult> shareDelegate;
     private static readonly string ServerURL = "http://share-server.example/jelly_crush/";
 
     public static void ShareBrag()
@@ -22,9 +22,9 @@ public static class FBShare
         string description = "I am on a roll! I earned " + star.ToString() + " stars when completing level " + level.ToString() + " in Cookie Blast Mania! Play for free and see how you measure up!";
 
         // The callback delegate is built on the first share and reused afterwards.
-        if (ht == null)
+        if (shareDelegate == null)
         {
-            ht = ShareCallback;
+            shareDelegate = ShareCallback;
         }
 
         FB.ShareLink(
@@ -32,7 +32,7 @@ public static class FBShare
             title,
             description,
             null,
-            ht
+            shareDelegate
             );
     }
 
