@@ -9,15 +9,13 @@ public static class FBInvite {
 	{
 		Uri appLinkUrl = new Uri("http://game-share.example/jelly_crush/sharing/invite.php");
 		Uri imageUrl = new Uri("http://game-share.example/jelly_crush/sharing/share.png");
-		Uri nUrl=appLinkUrl;
-		Uri nImage= imageUrl;
 		// The callback delegate is created once and reused on every later invite.
 		if(appInviteDelegate == null){
 			appInviteDelegate = AppInviteCallback;
 		}
 
 
-		FB.Mobile.AppInvite(nUrl, nImage, appInviteDelegate);
+		FB.Mobile.AppInvite(appLinkUrl, imageUrl, appInviteDelegate);
 
 	}
 
